@@ -34,12 +34,10 @@ namespace Love2Regex
 
         public static void ShowAbout()
         {
-            AboutBox aboutBox = null;
-            using (aboutBox = new AboutBox())
+            using (AboutBox aboutBox = new AboutBox())
             {
                 aboutBox.ShowDialog();
             }
-            aboutBox = null;
             GC.Collect();
         }
 
