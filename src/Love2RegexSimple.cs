@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using System.Resources;
 using System.Text.RegularExpressions;
 
 namespace Love2Regex
@@ -78,7 +77,7 @@ namespace Love2Regex
 
 			if (txt != null)
 			{
-				SetClipboardText(System.Text.RegularExpressions.Regex.Escape(txt));
+				SetClipboardText(Regex.Escape(txt));
 			}
 		}
 
